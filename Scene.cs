@@ -1,4 +1,3 @@
-// The start: does the engine's part, a frame per argument.
 using System;
 using UnityEngine;
 using UnityEngine.UI;
@@ -8,7 +7,8 @@ using StartApp;
 public static class Scene {
 	public static void Main(string[] args) {
 		Text text = new Text();
-		new GameObject("Main Camera", new BloomOptimized());
+		BloomOptimized bloom = new BloomOptimized();
+		new GameObject("Main Camera", bloom);
 		new GameObject("QualityText", text);
 		new GameObject("Light", new Light());
 		ChangeCamEffects effects = new ChangeCamEffects();
@@ -22,7 +22,7 @@ public static class Scene {
 				new GameObject("Chassis").tag = "Chassis";
 			}
 			update();
-			Console.WriteLine($"{text.text} {QualitySettings.shadowDistance} {(StartAppWrapper.bannerUp ? "up" : "down")}");
+			Console.WriteLine($"{text.text} {QualitySettings.shadowDistance} {bloom.enabled} {(StartAppWrapper.bannerUp ? "up" : "down")}");
 		}
 	}
 }

@@ -30,7 +30,7 @@ public class ChangeCamEffects : MonoBehaviour {
 
 		if(Quality == 1) {
 			QualitySettings.shadowDistance = 40;
-			bloom.enabled = false;
+			bloom.enabled = true;
 			QText.text = "Quality:High";
 			Light.GetComponent<Light>().intensity = 1.8f;
 
